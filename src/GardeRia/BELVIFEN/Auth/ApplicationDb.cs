@@ -42,49 +42,48 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
         string adminUserId = Guid.NewGuid().ToString();
         string defaultUserId = Guid.NewGuid().ToString();
 
-        // Normalized names keep their mixed case, while Identity looks roles up by the upper-case
-        // normalized form.
+        // Normalized names are in the upper-case form by which Identity looks roles and users up.
         builder.Entity<IdentityRole>().HasData(
             new IdentityRole
             {
                 Name = "Admin",
                 ConcurrencyStamp = "1",
-                NormalizedName = "Admin",
+                NormalizedName = "ADMIN",
                 Id = adminRoleId
             },
             new IdentityRole
             {
                 Name = "ExamManager",
                 ConcurrencyStamp = "2",
-                NormalizedName = "ExamManager",
+                NormalizedName = "EXAMMANAGER",
                 Id = examManagerRoleId
             },
             new IdentityRole
             {
                 Name = "ExamUser",
                 ConcurrencyStamp = "3",
-                NormalizedName = "ExamUser",
+                NormalizedName = "EXAMUSER",
                 Id = examUserRoleId
             },
             new IdentityRole
             {
                Name = "ExamEngineer",
                 ConcurrencyStamp= "4",
-                NormalizedName = "ExamEngineer",
+                NormalizedName = "EXAMENGINEER",
                 Id = examEngineerRoleId
             },
             new IdentityRole
             {
                 Name = "ExamTeacher",
                 ConcurrencyStamp = "5",
-                NormalizedName = "ExamTeacher",
+                NormalizedName = "EXAMTEACHER",
                 Id = examTeacherRoleId
             },
             new IdentityRole
             {
                 Name = "Student",
                 ConcurrencyStamp = "6",
-                NormalizedName = "Student",
+                NormalizedName = "STUDENT",
                 Id = studentRoleId
             }
         );
@@ -96,9 +95,9 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
         {
             Id = adminUserId,
             UserName = "admin",
-            NormalizedUserName = "admin",
+            NormalizedUserName = "ADMIN",
             Email = "admin@mail.example",
-            NormalizedEmail = "admin@mail.example",
+            NormalizedEmail = "ADMIN@MAIL.EXAMPLE",
             EmailConfirmed = false,
             PasswordHash = hasher.HashPassword(null, "<ADMIN_PASSWORD>"),
             SecurityStamp = string.Empty
@@ -108,9 +107,9 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
         {
             Id = defaultUserId,
             UserName = "belvifen",
-            NormalizedUserName = "belvifen",
+            NormalizedUserName = "BELVIFEN",
             Email = "belvifen@mail.example",
-            NormalizedEmail = "belvifen@mail.example",
+            NormalizedEmail = "BELVIFEN@MAIL.EXAMPLE",
             EmailConfirmed = false,
             PasswordHash = hasher.HashPassword(null, "<USER_PASSWORD>"),
             SecurityStamp = string.Empty
