@@ -37,5 +37,10 @@ public static class SqlServerStandIn
     public static void Create(DbContext context)
     {
         context.Database.EnsureCreated();
+        if (context is BELVIFENExamDBContext)
+        {
+            var folder = Path.GetDirectoryName(typeof(BELVIFENExamDBContext).Assembly.Location)!;
+            context.Database.ExecuteSqlRaw(File.ReadAllText(Path.Combine(folder, "Views.sql")));
+        }
     }
 }
