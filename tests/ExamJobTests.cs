@@ -149,13 +149,12 @@ public class ExamJobTests : IDisposable
                 },
             };
             db.ExamArea.Add(area);
+            db.SaveChanges();
             db.Teacher.Add(new Teacher
             {
-                TeacherName = "林老師", Account = "t1", AccountKey = "k", CreateTime = DateTime.Now,
+                TeacherName = "林老師", Account = "t1", AccountKey = "k", CreateTime = DateTime.Now, ExamAreaId = area.ExamAreaId,
                 InvigilateType = new InvigilateType { InvigilateTypeName = "一般" },
             });
-            db.SaveChanges();
-            db.Teacher.Single().ExamAreaId = area.ExamAreaId;
             db.SaveChanges();
         }
 
