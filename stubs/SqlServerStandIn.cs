@@ -11,12 +11,12 @@ namespace GardeRia.BELVIFEN.Stubs;
 public static class SqlServerStandIn
 {
     /// <summary>
-    /// Opens an SQLite connection (by default a private in-memory database, which lives as long as
-    /// the connection stays open) with newid() and getdate() registered on it.
+    /// Opens a connection to a private in-memory SQLite database, which lives as long as the
+    /// connection stays open, with newid() and getdate() registered on it.
     /// </summary>
-    public static SqliteConnection Open(string connectionString = "Data Source=:memory:")
+    public static SqliteConnection Open()
     {
-        var connection = new SqliteConnection(connectionString);
+        var connection = new SqliteConnection("Data Source=:memory:");
         connection.Open();
         // Entity Framework keeps a Guid in SQLite as upper-case text and a DateTime as text, so
         // the functions answer in those forms.
