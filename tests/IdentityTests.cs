@@ -33,6 +33,7 @@ public class IdentityTests
             var admin = await users.FindByNameAsync("admin");
             Assert.NotNull(admin);
             Assert.True(await users.IsInRoleAsync(admin, "Admin"));
+            Assert.Equal(["admin", "belvifen"], (await users.GetUsersInRoleAsync("Admin")).Select(u => u.UserName).Order());
             Assert.Equal(6, scope.ServiceProvider.GetRequiredService<RoleManager<IdentityRole>>().Roles.Count());
 
             var teacher = new ApplicationUser { UserName = "teacher01", EmployeeName = "E001" };
