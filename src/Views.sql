@@ -40,11 +40,12 @@ JOIN ExamQuestionType qt ON qt.ExamQuestionTypeId = m.ExamQuestionTypeId;
 CREATE VIEW View_SubTopicQuestion AS
 SELECT s.ExamSubTopicId, a.TopicAnswerId, a.DescriptionType, co.ContentOptionId,
        co.ContentOptionTypeId, co.ContentOptionIndex, co.Repeat, co.QuestionContentTypeId,
-       s.SubTopicIndex, s.ReadyTime, s.AnswerTime, a.DescriptionText, a.DescriptionVoice,
-       co.Description, co.SubTopicContent, s.SubTopicTitle, s.Description AS Expr1
+       s.SubTopicIndex, s.ReadyTime, s.AnswerTime, COALESCE(a.DescriptionText, '') AS DescriptionText,
+       COALESCE(a.DescriptionVoice, '') AS DescriptionVoice, co.Description,
+       COALESCE(co.SubTopicContent, '') AS SubTopicContent, s.SubTopicTitle, s.Description AS Expr1
 FROM ExamSubTopic s
-LEFT JOIN TopicAnswer a ON a.ExamSubTopicId = s.ExamSubTopicId
-LEFT JOIN ContentOption co ON co.ExamSubTopicId = s.ExamSubTopicId;
+JOIN TopicAnswer a ON a.ExamSubTopicId = s.ExamSubTopicId
+JOIN ContentOption co ON co.ExamSubTopicId = s.ExamSubTopicId;
 
 CREATE VIEW View_ContentOption AS
 SELECT co.ContentOptionId, co.ExamSubTopicId, m.ExamMainTopicId, q.ExamQuestionId, q.ExamLevelId,
@@ -94,9 +95,9 @@ FROM TemplateExamSubTopic s
 JOIN TemplateExamMainTopic m ON m.TemplateExamMainTopicId = s.TemplateExamMainTopicId
 JOIN TemplateExamQuestion q ON q.TemplateExamQuestionId = m.TemplateExamQuestionId
 JOIN ExamLevel l ON l.ExamLevelId = q.ExamLevelId
-LEFT JOIN TemplateTopicAnswer a ON a.TemplateExamSubTopicId = s.TemplateExamSubTopicId
-LEFT JOIN TemplateContenOption co ON co.TemplateExamSubTopicId = s.TemplateExamSubTopicId
-LEFT JOIN TemplateExamDescription d ON d.TemplateExamQuestionId = q.TemplateExamQuestionId;
+JOIN TemplateTopicAnswer a ON a.TemplateExamSubTopicId = s.TemplateExamSubTopicId
+JOIN TemplateContenOption co ON co.TemplateExamSubTopicId = s.TemplateExamSubTopicId
+JOIN TemplateExamDescription d ON d.TemplateExamQuestionId = q.TemplateExamQuestionId;
 
 CREATE VIEW View_Session AS
 SELECT se.SessionId, se.ExamAreaId, a.ExamCityId, se.ExamLevelRemark, se.MonitorTime,

@@ -35,7 +35,7 @@ public class ViewTests
                             {
                                 SubTopicTitle = "第一題", Description = "小題說明",
                                 ContentOption = { new ContentOption { SubTopicContent = "選項", Description = "選項說明", QuestionContentType = contentType } },
-                                TopicAnswer = { new TopicAnswer { DescriptionText = "宣導", DescriptionVoice = "a.mp3" } },
+                                TopicAnswer = { new TopicAnswer { DescriptionText = "宣導" } },
                             },
                             new ExamSubTopic { SubTopicTitle = "第二題", Description = "尚無內容" },
                         },
@@ -68,6 +68,7 @@ public class ViewTests
                                 TemplateContenOption = { new TemplateContenOption { Description = "範本選項說明", QuestionContentType = contentType } },
                                 TemplateTopicAnswer = { new TemplateTopicAnswer { DescriptionText = "範本宣導" } },
                             },
+                            new TemplateExamSubTopic { Description = "範本尚無內容" },
                         },
                     },
                 },
@@ -82,14 +83,13 @@ public class ViewTests
         Assert.Equal(("初級", "阿美語", "族語認證"), read.View_ExamQuestion.Select(v => ValueTuple.Create(v.LevelName, v.ExamTitleName, v.ExamName)).Single());
         var main = read.View_MainTopicQuestion.Single(v => v.SubTopicTitle == "第一題");
         Assert.Equal(("朗讀", "朗讀短文", "A卷"), (main.SectionTypeName, main.QuestionTypeName, main.ExamVersion));
-        var sub = read.View_SubTopicQuestion.Single(v => v.SubTopicTitle == "第一題");
-        Assert.Equal(("宣導", "選項", "選項說明", "小題說明"), (sub.DescriptionText, sub.SubTopicContent, sub.Description, sub.Expr1));
-        Assert.Equal(1, read.View_SubTopicQuestion.Count(v => v.SubTopicTitle == "第二題"));
+        var sub = Assert.Single(read.View_SubTopicQuestion.ToList());
+        Assert.Equal(("第一題", "宣導", "", "選項", "選項說明", "小題說明"), (sub.SubTopicTitle, sub.DescriptionText, sub.DescriptionVoice, sub.SubTopicContent, sub.Description, sub.Expr1));
         Assert.Equal(("族語認證", "阿美語", "初級"), read.View_ContentOption.Select(v => ValueTuple.Create(v.ExamName, v.ExamTitleName, v.LevelName)).Single());
         var answer = read.View_TopicAnswer.Single();
         Assert.Equal(("南勢阿美語", examId, examId), (answer.ExamTypeName, answer.Id, answer.Expr1));
         Assert.Equal("A", read.View_TemplateExamQuestion.Single().LevelEngName);
-        var template = read.View_Template.Single();
+        var template = Assert.Single(read.View_Template.ToList());
         Assert.Equal(("範本說明", "範本選項說明", "範本小題說明", "範本宣導"), (template.ExamDescriptionText, template.Expr1, template.Description, template.DescriptionText));
         Assert.Equal(("臺北市", "族語認證"), read.View_Session.Select(v => ValueTuple.Create(v.ExamCityName, v.ExamName)).Single());
         var student = read.View_Student.Single();
