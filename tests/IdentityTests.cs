@@ -3,6 +3,10 @@ using GardeRia.BELVIFEN.Stubs;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -52,6 +56,21 @@ public class IdentityTests
             var db = scope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
             Assert.Equal("refresh", db.Token.Single(t => t.UserId == teacher.Id).RefreshToken);
         }
+    }
+
+    [Fact]
+    public void NextMigrationKeepsTheSeededRolesUsersAndLinks()
+    {
+        using var connection = SqlServerStandIn.Open();
+        // Each context gets its own service provider, so each builds the model afresh, as each migration does.
+        ApplicationDbContext Build() => new(new DbContextOptionsBuilder<ApplicationDbContext>().UseSqlite(connection).EnableServiceProviderCaching(false).Options);
+        using var before = Build();
+        using var after = Build();
+
+        var operations = after.GetService<IMigrationsModelDiffer>().GetDifferences(
+            before.GetService<IDesignTimeModel>().Model.GetRelationalModel(), after.GetService<IDesignTimeModel>().Model.GetRelationalModel());
+
+        Assert.DoesNotContain(operations, op => op is DeleteDataOperation or InsertDataOperation);
     }
 
     [Fact]

@@ -30,17 +30,17 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
     /// </summary>
     private static void SeedRoles(ModelBuilder builder)
     {
-        // Ids come from Guid.NewGuid on each model build, so every new migration sees changed seed
-        // keys and rewrites these rows.
-        string adminRoleId = Guid.NewGuid().ToString();
-        string examManagerRoleId = Guid.NewGuid().ToString();
-        string examUserRoleId = Guid.NewGuid().ToString();
-        string examEngineerRoleId = Guid.NewGuid().ToString();
-        string examTeacherRoleId = Guid.NewGuid().ToString();
-        string studentRoleId = Guid.NewGuid().ToString();
+        // Ids are fixed, so every model build gives the same seed keys and later migrations keep
+        // these rows and the links to them.
+        string adminRoleId = "62004451-a8f1-47cf-aaba-e9675fc1bc18";
+        string examManagerRoleId = "b04577a9-041c-4a7a-8c94-989d1d857633";
+        string examUserRoleId = "20d3af8b-0e7c-4ef5-975f-7479dc23fb4e";
+        string examEngineerRoleId = "cfbf5689-8bfa-4da9-a96b-c21b35cbe2f9";
+        string examTeacherRoleId = "b7c11feb-d9a4-429d-bf3e-af09155cd61d";
+        string studentRoleId = "714036d7-83b9-4779-8faa-b8e84266a55c";
 
-        string adminUserId = Guid.NewGuid().ToString();
-        string defaultUserId = Guid.NewGuid().ToString();
+        string adminUserId = "8b824976-55bc-47c9-9128-c81394bf0709";
+        string defaultUserId = "b9c9029a-f0a8-4665-90a7-9b9980dda3dc";
 
         // Normalized names are in the upper-case form by which Identity looks roles and users up.
         builder.Entity<IdentityRole>().HasData(
@@ -88,9 +88,8 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
             }
         );
 
-        // The hash is salted per call, so the seeded PasswordHash also differs on each model
-        // build.
-        var hasher = new PasswordHasher<IdentityUser>();
+        // Each PasswordHash is a fixed PasswordHasher<IdentityUser> hash of the password named
+        // beside it, and each ConcurrencyStamp is fixed, so a model build doesn't change these rows.
         builder.Entity<ApplicationUser>().HasData(new ApplicationUser
         {
             Id = adminUserId,
@@ -99,8 +98,9 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
             Email = "admin@mail.example",
             NormalizedEmail = "ADMIN@MAIL.EXAMPLE",
             EmailConfirmed = false,
-            PasswordHash = hasher.HashPassword(null, "<ADMIN_PASSWORD>"),
-            SecurityStamp = string.Empty
+            PasswordHash = "AQAAAAIAAYagAAAAEPk8K0cqHP+2hH2i2t0OJT6uorGykabSO43GABU7qhNeKkz9HBlQ1wSCmxkrGyT6mA==", // <ADMIN_PASSWORD>
+            SecurityStamp = string.Empty,
+            ConcurrencyStamp = "7"
         });
         //user en blanco
         builder.Entity<ApplicationUser>().HasData(new ApplicationUser
@@ -111,8 +111,9 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
             Email = "belvifen@mail.example",
             NormalizedEmail = "BELVIFEN@MAIL.EXAMPLE",
             EmailConfirmed = false,
-            PasswordHash = hasher.HashPassword(null, "<USER_PASSWORD>"),
-            SecurityStamp = string.Empty
+            PasswordHash = "AQAAAAIAAYagAAAAEH4HL2TFV1uCdzrcoRkwoGFt6VclMwdJhwU6EBKZSH9aP4+BKQDC8J37+sEIXay/cg==", // <USER_PASSWORD>
+            SecurityStamp = string.Empty,
+            ConcurrencyStamp = "8"
         });
 
 
