@@ -31,7 +31,7 @@ public class ViewStudent
     /// <summary>
     /// 场次等级备注
     /// </summary>
-    public string? ExamLevelRemark { get; set; } = null!;
+    public string? ExamLevelRemark { get; set; }
 
     /// <summary>
     /// 监控电脑登入时间
@@ -131,85 +131,85 @@ public class ViewStudent
     /// <summary>
     /// 城市(国家)名称
     /// </summary>
-    public string? ExamCityName { get; set; } = null!;
+    public string? ExamCityName { get; set; }
 
     /// <summary>
     /// 城市(国家)简码
     /// </summary>
-    public string? ExamCityShortCode { get; set; } = null!;
+    public string? ExamCityShortCode { get; set; }
 
     /// <summary>
     /// 考场代码
     /// </summary>
-    public string? ExamAreaNo { get; set; } = null!;
+    public string? ExamAreaNo { get; set; }
 
     /// <summary>
     /// 考场名称
     /// </summary>
-    public string? ExamAreaName { get; set; } = null!;
+    public string? ExamAreaName { get; set; }
 
     /// <summary>
     /// 考试教室代码
     /// </summary>
-    public string? ExamRoomNo { get; set; } = null!;
+    public string? ExamRoomNo { get; set; }
 
     /// <summary>
     /// 考试教室名称
     /// </summary>
-    public string? ExamRoomName { get; set; } = null!;
+    public string? ExamRoomName { get; set; }
 
     /// <summary>
     /// 场次代码
     /// </summary>
-    public string? SessionNo { get; set; } = null!;
+    public string? SessionNo { get; set; }
 
     /// <summary>
     /// 场次名称
     /// </summary>
-    public string? SessionName { get; set; } = null!;
+    public string? SessionName { get; set; }
 
     /// <summary>
     /// 考试类别代码
     /// </summary>
-    public string? Category { get; set; } = null!;
+    public string? Category { get; set; }
 
     /// <summary>
     /// 考生准考证号
     /// </summary>
-    public string? ExamLicenseNo { get; set; } = null!;
+    public string? ExamLicenseNo { get; set; }
 
     /// <summary>
     /// 考生姓名
     /// </summary>
-    public string? StudentName { get; set; } = null!;
+    public string? StudentName { get; set; }
 
     /// <summary>
     /// 考生身份证号
     /// </summary>
-    public string? StudentIdentity { get; set; } = null!;
+    public string? StudentIdentity { get; set; }
 
     /// <summary>
     /// 考题版本码
     /// </summary>
-    public string? ExamQuestion { get; set; } = null!;
+    public string? ExamQuestion { get; set; }
 
     /// <summary>
     /// 考试等级名称
     /// </summary>
-    public string? LevelName { get; set; } = null!;
+    public string? LevelName { get; set; }
 
     /// <summary>
     /// 考试类型名称
     /// </summary>
-    public string? ExamTypeName { get; set; } = null!;
+    public string? ExamTypeName { get; set; }
 
     /// <summary>
     /// 考试科目名称
     /// </summary>
-    public string? ExamTitleName { get; set; } = null!;
+    public string? ExamTitleName { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

@@ -75,7 +75,7 @@ public class ViewSubTopicQuestion
     /// <summary>
     /// 无效
     /// </summary>
-    public string? Description { get; set; } = null!;
+    public string? Description { get; set; }
 
     /// <summary>
     /// 问题内容(仅显示)
@@ -85,10 +85,10 @@ public class ViewSubTopicQuestion
     /// <summary>
     /// 考试子题目标题
     /// </summary>
-    public string? SubTopicTitle { get; set; } = null!;
+    public string? SubTopicTitle { get; set; }
 
     /// <summary>
     /// Column taken as it stands from the view, with no summary of its own; it may be null.
     /// </summary>
-    public string? Expr1 { get; set; } = null!;
+    public string? Expr1 { get; set; }
 }

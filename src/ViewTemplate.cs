@@ -101,80 +101,80 @@ public class ViewTemplate
     /// <summary>
     /// 考试子题目标题
     /// </summary>
-    public string? SubTopicTitle { get; set; } = null!;
+    public string? SubTopicTitle { get; set; }
 
     /// <summary>
     /// 无效
     /// </summary>
-    public string? Description { get; set; } = null!;
+    public string? Description { get; set; }
 
     /// <summary>
     /// 解说文字(测试)
     /// </summary>
-    public string? DescriptionText { get; set; } = null!;
+    public string? DescriptionText { get; set; }
 
     /// <summary>
     /// 解说语音(挑选)
     /// </summary>
-    public string? DescriptionVoice { get; set; } = null!;
+    public string? DescriptionVoice { get; set; }
 
     /// <summary>
     /// Column taken as it stands from the view, with no summary of its own; it may be null.
     /// </summary>
-    public string? Expr1 { get; set; } = null!;
+    public string? Expr1 { get; set; }
 
     /// <summary>
     /// 问题内容(仅显示)
     /// </summary>
-    public string? SubTopicContent { get; set; } = null!;
+    public string? SubTopicContent { get; set; }
 
     /// <summary>
     /// 考试主题目标题
     /// </summary>
-    public string? MainTopicTitle { get; set; } = null!;
+    public string? MainTopicTitle { get; set; }
 
     /// <summary>
     /// 广播解说(文字测试)
     /// </summary>
-    public string? PropagandaDescriptionText { get; set; } = null!;
+    public string? PropagandaDescriptionText { get; set; }
 
     /// <summary>
     /// 广播解说(语音挑选)
     /// </summary>
-    public string? PropagandaDescriptionVoice { get; set; } = null!;
+    public string? PropagandaDescriptionVoice { get; set; }
 
     /// <summary>
     /// 备注
     /// </summary>
-    public string? Note { get; set; } = null!;
+    public string? Note { get; set; }
 
     /// <summary>
     /// 考题版本值
     /// </summary>
-    public string? ExamVersion { get; set; } = null!;
+    public string? ExamVersion { get; set; }
 
     /// <summary>
     /// 考前设备测试内容文字
     /// </summary>
-    public string? ExamDeviceTestText { get; set; } = null!;
+    public string? ExamDeviceTestText { get; set; }
 
     /// <summary>
     /// 考试等级英文名称
     /// </summary>
-    public string? LevelEngName { get; set; } = null!;
+    public string? LevelEngName { get; set; }
 
     /// <summary>
     /// 考试等级名称
     /// </summary>
-    public string? LevelName { get; set; } = null!;
+    public string? LevelName { get; set; }
 
     /// <summary>
     /// 考前设备测试内容解说(测试))
     /// </summary>
-    public string? ExamDescriptionText { get; set; } = null!;
+    public string? ExamDescriptionText { get; set; }
 
     /// <summary>
     /// 考前设备测试内容解说(语音挑选)
     /// </summary>
-    public string? ExamDescriptionVoice { get; set; } = null!;
+    public string? ExamDescriptionVoice { get; set; }
 }

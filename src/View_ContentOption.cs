@@ -95,35 +95,35 @@ public class View_ContentOption
     /// <summary>
     /// 考题版本码
     /// </summary>
-    public string? ExamVersion { get; set; } = null!;
+    public string? ExamVersion { get; set; }
 
     /// <summary>
     /// 考试等级名称
     /// </summary>
-    public string? LevelName { get; set; } = null!;
+    public string? LevelName { get; set; }
 
     /// <summary>
     /// 考试科目名称
     /// </summary>
-    public string? ExamTitleName { get; set; } = null!;
+    public string? ExamTitleName { get; set; }
 
     /// <summary>
     /// 考试类型名称
     /// </summary>
-    public string? ExamTypeName { get; set; } = null!;
+    public string? ExamTypeName { get; set; }
 
     /// <summary>
     /// 无效
     /// </summary>
-    public string? Description { get; set; } = null!;
+    public string? Description { get; set; }
 
     /// <summary>
     /// 问题内容(仅显示)
     /// </summary>
-    public string? SubTopicContent { get; set; } = null!;
+    public string? SubTopicContent { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

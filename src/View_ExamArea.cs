@@ -52,28 +52,28 @@ public class View_ExamArea
     /// 城市(国家)名称
     /// </summary>
 
-    public string? ExamCityName { get; set; } = null!;
+    public string? ExamCityName { get; set; }
 
     /// <summary>
     /// 城市(国家)简码
     /// </summary>
 
-    public string? ExamCityShortCode { get; set; } = null!;
+    public string? ExamCityShortCode { get; set; }
 
     /// <summary>
     /// 考场代码
     /// </summary>
 
-    public string? ExamAreaNo { get; set; } = null!;
+    public string? ExamAreaNo { get; set; }
 
     /// <summary>
     /// 考场名称
     /// </summary>
 
-    public string? ExamAreaName { get; set; } = null!;
+    public string? ExamAreaName { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

@@ -90,46 +90,46 @@ public class View_ExamQuestion
     /// 考试等级英文名称
     /// </summary>
 
-    public string? LevelEngName { get; set; } = null!;
+    public string? LevelEngName { get; set; }
 
     /// <summary>
     /// 考试等级名称
     /// </summary>
 
-    public string? LevelName { get; set; } = null!;
+    public string? LevelName { get; set; }
 
     /// <summary>
     /// 考试类型名称
     /// </summary>
 
-    public string? ExamTypeName { get; set; } = null!;
+    public string? ExamTypeName { get; set; }
 
     /// <summary>
     /// 考试科目名称
     /// </summary>
 
-    public string? ExamTitleName { get; set; } = null!;
+    public string? ExamTitleName { get; set; }
 
     /// <summary>
     /// 考题版本码
     /// </summary>
 
-    public string? ExamVersion { get; set; } = null!;
+    public string? ExamVersion { get; set; }
 
     /// <summary>
     /// 考前设备测试内容文字
     /// </summary>
 
-    public string? ExamDeviceTestText { get; set; } = null!;
+    public string? ExamDeviceTestText { get; set; }
 
     /// <summary>
     /// 考前设备测试内容解说(语音挑选))
     /// </summary>
 
-    public string? ExamDeviceTestVoice { get; set; } = null!;
+    public string? ExamDeviceTestVoice { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

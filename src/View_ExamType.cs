@@ -21,7 +21,7 @@ public class View_ExamType
     /// 考试科目名称
     /// </summary>
 
-    public string? ExamTitleName { get; set; } = null!;
+    public string? ExamTitleName { get; set; }
 
     /// <summary>
     /// Type name, typed as a non-nullable string, so the view is expected to supply a value.

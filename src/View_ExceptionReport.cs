@@ -52,46 +52,46 @@ public class View_ExceptionReport
     /// 回报人
     /// </summary>
 
-    public string? ReportUser { get; set; } = null!;
+    public string? ReportUser { get; set; }
 
     /// <summary>
     /// 考场名稱
     /// </summary>
 
-    public string? ExamPlaceName { get; set; } = null!;
+    public string? ExamPlaceName { get; set; }
 
     /// <summary>
     /// 进行阶段名称
     /// </summary>
 
-    public string? SectionName { get; set; } = null!;
+    public string? SectionName { get; set; }
 
     /// <summary>
     /// 考场代码
     /// </summary>
 
-    public string? ExamPlaceCode { get; set; } = null!;
+    public string? ExamPlaceCode { get; set; }
 
     /// <summary>
     /// 考生姓名
     /// </summary>
 
-    public string? StudentName { get; set; } = null!;
+    public string? StudentName { get; set; }
 
     /// <summary>
     /// 考生准考证号
     /// </summary>
 
-    public string? ExamLicenseNo { get; set; } = null!;
+    public string? ExamLicenseNo { get; set; }
 
     /// <summary>
     /// 问题描述
     /// </summary>
 
-    public string? ExceptionDescription { get; set; } = null!;
+    public string? ExceptionDescription { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

@@ -70,7 +70,7 @@ public class View_MainTopicQuestion
     /// <summary>
     /// 考试主题目标题
     /// </summary>
-    public string? MainTopicTitle { get; set; } = null!;
+    public string? MainTopicTitle { get; set; }
 
     /// <summary>
     /// 广播解说(语音挑选)
@@ -95,10 +95,10 @@ public class View_MainTopicQuestion
     /// <summary>
     /// 广播解说文字(测试)
     /// </summary>
-    public string? PropagandaDescriptionDescriptionText { get; set; } = null!;
+    public string? PropagandaDescriptionDescriptionText { get; set; }
 
     /// <summary>
     /// 主题目解说文字(测试)
     /// </summary>
-    public string? Description { get; set; } = null!;
+    public string? Description { get; set; }
 }

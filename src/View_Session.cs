@@ -24,7 +24,7 @@ public class View_Session
     /// <summary>
     /// 场次等级备注
     /// </summary>
-    public string? ExamLevelRemark { get; set; } = null!;
+    public string? ExamLevelRemark { get; set; }
 
     /// <summary>
     /// 监控电脑登入时间
@@ -139,45 +139,45 @@ public class View_Session
     /// <summary>
     /// 城市(国家)名称
     /// </summary>
-    public string? ExamCityName { get; set; } = null!;
+    public string? ExamCityName { get; set; }
 
     /// <summary>
     /// 城市(国家)简码
     /// </summary>
-    public string? ExamCityShortCode { get; set; } = null!;
+    public string? ExamCityShortCode { get; set; }
 
     /// <summary>
     /// 考场代码
     /// </summary>
-    public string? ExamAreaNo { get; set; } = null!;
+    public string? ExamAreaNo { get; set; }
 
     /// <summary>
     /// 考场名称
     /// </summary>
-    public string? ExamAreaName { get; set; } = null!;
+    public string? ExamAreaName { get; set; }
 
     /// <summary>
     /// 考试教室代码
     /// </summary>
-    public string? ExamRoomNo { get; set; } = null!;
+    public string? ExamRoomNo { get; set; }
 
     /// <summary>
     /// 考试教室名称
     /// </summary>
-    public string? ExamRoomName { get; set; } = null!;
+    public string? ExamRoomName { get; set; }
 
     /// <summary>
     /// 场次代码
     /// </summary>
-    public string? SessionNo { get; set; } = null!;
+    public string? SessionNo { get; set; }
 
     /// <summary>
     /// 场次名称
     /// </summary>
-    public string? SessionName { get; set; } = null!;
+    public string? SessionName { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

@@ -29,32 +29,32 @@ public class View_Teacher
     /// <summary>
     /// 监场人员类型名称
     /// </summary>
-    public string? InvigilateTypeName { get; set; } = null!;
+    public string? InvigilateTypeName { get; set; }
 
     /// <summary>
     /// 监场人员姓名
     /// </summary>
-    public string? TeacherName { get; set; } = null!;
+    public string? TeacherName { get; set; }
 
     /// <summary>
     /// 城市(国家)名称
     /// </summary>
-    public string? ExamCityName { get; set; } = null!;
+    public string? ExamCityName { get; set; }
 
     /// <summary>
     /// 城市(国家)简码
     /// </summary>
-    public string? ExamCityShortCode { get; set; } = null!;
+    public string? ExamCityShortCode { get; set; }
 
     /// <summary>
     /// 考场代码
     /// </summary>
-    public string? ExamAreaNo { get; set; } = null!;
+    public string? ExamAreaNo { get; set; }
 
     /// <summary>
     /// 考场名称
     /// </summary>
-    public string? ExamAreaName { get; set; } = null!;
+    public string? ExamAreaName { get; set; }
 
     /// <summary>
     /// 是否删除
@@ -94,15 +94,15 @@ public class View_Teacher
     /// <summary>
     /// 监考人账户名称
     /// </summary>
-    public string? Account { get; set; } = null!;
+    public string? Account { get; set; }
 
     /// <summary>
     /// 监考人账户密码
     /// </summary>
-    public string? AccountKey { get; set; } = null!;
+    public string? AccountKey { get; set; }
 
     /// <summary>
     /// 考试名称
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 }

@@ -22,13 +22,13 @@ public class View_TemplateExamQuestion
     /// </summary>
     public DateTime CreateTime { get; set; }
 
-    public string? LevelEngName { get; set; } = null!;
+    public string? LevelEngName { get; set; }
 
-    public string? LevelName { get; set; } = null!;
+    public string? LevelName { get; set; }
 
-    public string? ExamVersion { get; set; } = null!;
+    public string? ExamVersion { get; set; }
 
-    public string? ExamDeviceTestText { get; set; } = null!;
+    public string? ExamDeviceTestText { get; set; }
 
-    public string? ExamDeviceTestVoice { get; set; } = null!;
+    public string? ExamDeviceTestVoice { get; set; }
 }

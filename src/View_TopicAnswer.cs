@@ -85,32 +85,32 @@ public class View_TopicAnswer
     /// 解说文字(测试)
     /// </summary>
 
-    public string? DescriptionText { get; set; } = null!;
+    public string? DescriptionText { get; set; }
 
     /// <summary>
     /// 解说语音(挑选)
     /// </summary>
-    public string? DescriptionVoice { get; set; } = null!;
+    public string? DescriptionVoice { get; set; }
 
     /// <summary>
     /// Subject name joined from ExamTitleId; it may be null.
     /// </summary>
-    public string? ExamTitleName { get; set; } = null!;
+    public string? ExamTitleName { get; set; }
 
     /// <summary>
     /// Type name joined from ExamTypeId; it may be null.
     /// </summary>
-    public string? ExamTypeName { get; set; } = null!;
+    public string? ExamTypeName { get; set; }
 
     /// <summary>
     /// Question version string; it may be null.
     /// </summary>
-    public string? ExamVersion { get; set; } = null!;
+    public string? ExamVersion { get; set; }
 
     /// <summary>
     /// 考试名称
 
     /// </summary>
-    public string? ExamName { get; set; } = null!;
+    public string? ExamName { get; set; }
 
 }
