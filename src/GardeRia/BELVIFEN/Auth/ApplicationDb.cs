@@ -21,14 +21,14 @@ public class ApplicationDbContext(DbContextOptions<ApplicationDbContext> options
         // Must run first: the base call maps the Identity tables that the seed rows below are
         // added to.
         base.OnModelCreating(builder);
-        SeedRoles(builder);
+        SeedRolesAndUsers(builder);
     }
 
     /// <summary>
     /// Seeds six roles, two users and an admin link for each user into the model itself, so they
     /// reach the database through migrations.
     /// </summary>
-    private static void SeedRoles(ModelBuilder builder)
+    private static void SeedRolesAndUsers(ModelBuilder builder)
     {
         // Ids are fixed, so every model build gives the same seed keys and later migrations keep
         // these rows and the links to them.
