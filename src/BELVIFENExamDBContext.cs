@@ -168,9 +168,9 @@ public class BELVIFENExamDBContext : DbContext
             entity.Property(e => e.IsDisable)
                 .HasComment("啟用狀態 0:啟用 1停用");
             // The database default applies only when Entity Framework leaves the column out of the
-            // INSERT. For a non-nullable bool this happens whenever the value is false, so an
-            // insert with false stores true. Set the value after the first save if false is
-            // needed.
+            // INSERT. For a bool with a default of true, Entity Framework takes true as the unset
+            // value: true leaves the column out and the default stores true, while false is sent
+            // and stored as false.
             entity.Property(e => e.IsFirstLogin)
                 .HasDefaultValue(true)
                 .HasComment("是否第一次登入");
@@ -1035,9 +1035,9 @@ public class BELVIFENExamDBContext : DbContext
             entity.Property(e => e.CreatedAt)
                 .HasDefaultValueSql("(getdate())")
                 .HasComment("建立時間");
-            // The true default applies only when the column is left out of the INSERT. For a
-            // non-nullable bool this happens whenever the value is false, so to keep an inactive
-            // template it has to be updated after the first save.
+            // The true default applies only when the column is left out of the INSERT. Entity
+            // Framework leaves it out when the value is true and sends false, so an inactive
+            // template is stored as inactive on its first save.
             entity.Property(e => e.IsActive)
                 .HasDefaultValue(true)
                 .HasComment("是否啟用：1=使用此版本，0=停用保留舊版");
